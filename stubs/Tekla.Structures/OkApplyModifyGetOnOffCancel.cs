@@ -9,12 +9,12 @@ namespace Tekla.Structures.Dialog.UIControls
     {
         public OkApplyModifyGetOnOffCancel()
         {
-            this.AddButton("OK", delegate { this.Raise(this.OkClicked); });
-            this.AddButton("Apply", delegate { this.Raise(this.ApplyClicked); });
-            this.AddButton("Modify", delegate { this.Raise(this.ModifyClicked); });
-            this.AddButton("Get", delegate { this.Raise(this.GetClicked); });
-            this.AddButton("On/Off", delegate { this.Raise(this.OnOffClicked); });
-            this.AddButton("Cancel", delegate { this.Raise(this.CancelClicked); });
+            NewButton(this, "OK", delegate { this.Raise(this.OkClicked); });
+            NewButton(this, "Apply", delegate { this.Raise(this.ApplyClicked); });
+            NewButton(this, "Modify", delegate { this.Raise(this.ModifyClicked); });
+            NewButton(this, "Get", delegate { this.Raise(this.GetClicked); });
+            NewButton(this, "On/Off", delegate { this.Raise(this.OnOffClicked); });
+            NewButton(this, "Cancel", delegate { this.Raise(this.CancelClicked); });
         }
 
         public event EventHandler OkClicked;
@@ -37,11 +37,6 @@ namespace Tekla.Structures.Dialog.UIControls
             button.Click += click;
             parent.Controls.Add(button);
             return button;
-        }
-
-        private void AddButton(string text, EventHandler click)
-        {
-            NewButton(this, text, click);
         }
 
         private void Raise(EventHandler handler)

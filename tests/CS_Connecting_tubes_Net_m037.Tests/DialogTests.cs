@@ -132,10 +132,11 @@ namespace CS_Connecting_tubes_Net_m037.Tests
             Find<CheckBox>(this.form, "checkBoxScaleMain").Checked = false;
             this.Type("textBoxLcpZ", "abc");
             this.Type("textBoxConTypeConC", "D60.3*3.2");
+            TextWriter standardOutput = Console.Out;
             StringWriter console = new StringWriter();
             Console.SetOut(console);
             this.ClickBar("Apply");
-            Console.SetOut(new StreamWriter(Console.OpenStandardOutput()) { AutoFlush = true });
+            Console.SetOut(standardOutput);
 
             Assert.Equal(new Dictionary<string, object> { { "ScaleMaterial", 1.5 }, { "ConType", "D60.3*3.2" } }, PluginInstances.Applied);
             Assert.Contains("LcpZ", console.ToString());
@@ -163,7 +164,7 @@ namespace CS_Connecting_tubes_Net_m037.Tests
         [Fact]
         public void OnOffSwitchesAllBoxesOffWhenAnyIsOnAndOnWhenAllAreOff()
         {
-            List<CheckBox> boxes = All<CheckBox>(this.form).ToList();
+            List<CheckBox> boxes = All(this.form).OfType<CheckBox>().ToList();
             boxes[0].Checked = false;
             this.ClickBar("On/Off");
             Assert.All(boxes, box => Assert.False(box.Checked));
@@ -213,9 +214,9 @@ namespace CS_Connecting_tubes_Net_m037.Tests
             return (T)parent.Controls.Find(name, true).Single();
         }
 
-        private static IEnumerable<T> All<T>(Control parent)
+        private static IEnumerable<Control> All(Control parent)
         {
-            return parent.Controls.Cast<Control>().SelectMany(c => All<T>(c).Concat(c is T ? new[] { (T)(object)c } : new T[0]));
+            return parent.Controls.Cast<Control>().SelectMany(c => All(c).Concat(new[] { c }));
         }
 
         private static void Click(Control bar, string text)
