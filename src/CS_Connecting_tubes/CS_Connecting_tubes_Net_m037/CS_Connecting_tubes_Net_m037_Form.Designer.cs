@@ -36,9 +36,9 @@ namespace CS_Connecting_tubes_Net_m037
         private TextBox textBoxConScaleZ;
         private TextBox textBoxConScaleY;
         private TextBox textBoxConScaleX;
-        private CheckBox checkBoxConScaleConC;
-        private CheckBox checkBoxConPozConC;
-        private CheckBox checkBoxConLcpConC;
+        private CheckBox checkBoxConScaleZ;
+        private CheckBox checkBoxConScaleY;
+        private CheckBox checkBoxConScaleX;
         private Label labelConScaleYConc;
         private Label labelConScaleXConc;
         private Label labelConPosConC;
@@ -113,9 +113,9 @@ namespace CS_Connecting_tubes_Net_m037
             this.textBoxConScaleZ = new TextBox();
             this.textBoxConScaleY = new TextBox();
             this.textBoxConScaleX = new TextBox();
-            this.checkBoxConScaleConC = new CheckBox();
-            this.checkBoxConPozConC = new CheckBox();
-            this.checkBoxConLcpConC = new CheckBox();
+            this.checkBoxConScaleZ = new CheckBox();
+            this.checkBoxConScaleY = new CheckBox();
+            this.checkBoxConScaleX = new CheckBox();
             this.labelConScaleYConc = new Label();
             this.labelConScaleXConc = new Label();
             this.labelConPosConC = new Label();
@@ -356,9 +356,9 @@ namespace CS_Connecting_tubes_Net_m037
             this.tabPageConnectingTube.Controls.Add(this.textBoxConScaleZ);
             this.tabPageConnectingTube.Controls.Add(this.textBoxConScaleY);
             this.tabPageConnectingTube.Controls.Add(this.textBoxConScaleX);
-            this.tabPageConnectingTube.Controls.Add(this.checkBoxConScaleConC);
-            this.tabPageConnectingTube.Controls.Add(this.checkBoxConPozConC);
-            this.tabPageConnectingTube.Controls.Add(this.checkBoxConLcpConC);
+            this.tabPageConnectingTube.Controls.Add(this.checkBoxConScaleZ);
+            this.tabPageConnectingTube.Controls.Add(this.checkBoxConScaleY);
+            this.tabPageConnectingTube.Controls.Add(this.checkBoxConScaleX);
             this.tabPageConnectingTube.Controls.Add(this.labelConScaleYConc);
             this.tabPageConnectingTube.Controls.Add(this.labelConScaleXConc);
             this.tabPageConnectingTube.Controls.Add(this.labelConPosConC);
@@ -554,50 +554,50 @@ namespace CS_Connecting_tubes_Net_m037
             this.textBoxConScaleX.Size = new System.Drawing.Size(68, 20);
             this.textBoxConScaleX.TabIndex = 54;
             // 
-            // checkBoxConScaleConC
+            // checkBoxConScaleZ
             // 
-            this.structuresExtender.SetAttributeName(this.checkBoxConScaleConC, "ConScYZ");
-            this.structuresExtender.SetAttributeTypeName(this.checkBoxConScaleConC, null);
-            this.checkBoxConScaleConC.AutoSize = true;
-            this.structuresExtender.SetBindPropertyName(this.checkBoxConScaleConC, null);
-            this.checkBoxConScaleConC.Checked = true;
-            this.checkBoxConScaleConC.CheckState = System.Windows.Forms.CheckState.Checked;
-            this.structuresExtender.SetIsFilter(this.checkBoxConScaleConC, true);
-            this.checkBoxConScaleConC.Location = new System.Drawing.Point(805, 43);
-            this.checkBoxConScaleConC.Name = "checkBoxConScaleConC";
-            this.checkBoxConScaleConC.Size = new System.Drawing.Size(15, 14);
-            this.checkBoxConScaleConC.TabIndex = 53;
-            this.checkBoxConScaleConC.UseVisualStyleBackColor = true;
+            this.structuresExtender.SetAttributeName(this.checkBoxConScaleZ, "ConScYZ");
+            this.structuresExtender.SetAttributeTypeName(this.checkBoxConScaleZ, null);
+            this.checkBoxConScaleZ.AutoSize = true;
+            this.structuresExtender.SetBindPropertyName(this.checkBoxConScaleZ, null);
+            this.checkBoxConScaleZ.Checked = true;
+            this.checkBoxConScaleZ.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.structuresExtender.SetIsFilter(this.checkBoxConScaleZ, true);
+            this.checkBoxConScaleZ.Location = new System.Drawing.Point(805, 43);
+            this.checkBoxConScaleZ.Name = "checkBoxConScaleZ";
+            this.checkBoxConScaleZ.Size = new System.Drawing.Size(15, 14);
+            this.checkBoxConScaleZ.TabIndex = 53;
+            this.checkBoxConScaleZ.UseVisualStyleBackColor = true;
             // 
-            // checkBoxConPozConC
+            // checkBoxConScaleY
             // 
-            this.structuresExtender.SetAttributeName(this.checkBoxConPozConC, "ConScY");
-            this.structuresExtender.SetAttributeTypeName(this.checkBoxConPozConC, null);
-            this.checkBoxConPozConC.AutoSize = true;
-            this.structuresExtender.SetBindPropertyName(this.checkBoxConPozConC, null);
-            this.checkBoxConPozConC.Checked = true;
-            this.checkBoxConPozConC.CheckState = System.Windows.Forms.CheckState.Checked;
-            this.structuresExtender.SetIsFilter(this.checkBoxConPozConC, true);
-            this.checkBoxConPozConC.Location = new System.Drawing.Point(720, 43);
-            this.checkBoxConPozConC.Name = "checkBoxConPozConC";
-            this.checkBoxConPozConC.Size = new System.Drawing.Size(15, 14);
-            this.checkBoxConPozConC.TabIndex = 52;
-            this.checkBoxConPozConC.UseVisualStyleBackColor = true;
+            this.structuresExtender.SetAttributeName(this.checkBoxConScaleY, "ConScY");
+            this.structuresExtender.SetAttributeTypeName(this.checkBoxConScaleY, null);
+            this.checkBoxConScaleY.AutoSize = true;
+            this.structuresExtender.SetBindPropertyName(this.checkBoxConScaleY, null);
+            this.checkBoxConScaleY.Checked = true;
+            this.checkBoxConScaleY.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.structuresExtender.SetIsFilter(this.checkBoxConScaleY, true);
+            this.checkBoxConScaleY.Location = new System.Drawing.Point(720, 43);
+            this.checkBoxConScaleY.Name = "checkBoxConScaleY";
+            this.checkBoxConScaleY.Size = new System.Drawing.Size(15, 14);
+            this.checkBoxConScaleY.TabIndex = 52;
+            this.checkBoxConScaleY.UseVisualStyleBackColor = true;
             // 
-            // checkBoxConLcpConC
+            // checkBoxConScaleX
             // 
-            this.structuresExtender.SetAttributeName(this.checkBoxConLcpConC, "ConScX");
-            this.structuresExtender.SetAttributeTypeName(this.checkBoxConLcpConC, null);
-            this.checkBoxConLcpConC.AutoSize = true;
-            this.structuresExtender.SetBindPropertyName(this.checkBoxConLcpConC, null);
-            this.checkBoxConLcpConC.Checked = true;
-            this.checkBoxConLcpConC.CheckState = System.Windows.Forms.CheckState.Checked;
-            this.structuresExtender.SetIsFilter(this.checkBoxConLcpConC, true);
-            this.checkBoxConLcpConC.Location = new System.Drawing.Point(620, 43);
-            this.checkBoxConLcpConC.Name = "checkBoxConLcpConC";
-            this.checkBoxConLcpConC.Size = new System.Drawing.Size(15, 14);
-            this.checkBoxConLcpConC.TabIndex = 51;
-            this.checkBoxConLcpConC.UseVisualStyleBackColor = true;
+            this.structuresExtender.SetAttributeName(this.checkBoxConScaleX, "ConScX");
+            this.structuresExtender.SetAttributeTypeName(this.checkBoxConScaleX, null);
+            this.checkBoxConScaleX.AutoSize = true;
+            this.structuresExtender.SetBindPropertyName(this.checkBoxConScaleX, null);
+            this.checkBoxConScaleX.Checked = true;
+            this.checkBoxConScaleX.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.structuresExtender.SetIsFilter(this.checkBoxConScaleX, true);
+            this.checkBoxConScaleX.Location = new System.Drawing.Point(620, 43);
+            this.checkBoxConScaleX.Name = "checkBoxConScaleX";
+            this.checkBoxConScaleX.Size = new System.Drawing.Size(15, 14);
+            this.checkBoxConScaleX.TabIndex = 51;
+            this.checkBoxConScaleX.UseVisualStyleBackColor = true;
             // 
             // labelConScaleYConc
             // 
