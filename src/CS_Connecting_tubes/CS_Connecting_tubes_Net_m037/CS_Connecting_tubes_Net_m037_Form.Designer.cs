@@ -39,9 +39,9 @@ namespace CS_Connecting_tubes_Net_m037
         private CheckBox checkBoxConScaleZ;
         private CheckBox checkBoxConScaleY;
         private CheckBox checkBoxConScaleX;
-        private Label labelConScaleYConc;
-        private Label labelConScaleXConc;
-        private Label labelConPosConC;
+        private Label labelConScaleZ;
+        private Label labelConScaleY;
+        private Label labelConScaleX;
         private MaterialCatalog materialCatalogConC;
         private Label labelConScaleConC;
         private Label labelConMaterialConc;
@@ -116,9 +116,9 @@ namespace CS_Connecting_tubes_Net_m037
             this.checkBoxConScaleZ = new CheckBox();
             this.checkBoxConScaleY = new CheckBox();
             this.checkBoxConScaleX = new CheckBox();
-            this.labelConScaleYConc = new Label();
-            this.labelConScaleXConc = new Label();
-            this.labelConPosConC = new Label();
+            this.labelConScaleZ = new Label();
+            this.labelConScaleY = new Label();
+            this.labelConScaleX = new Label();
             this.materialCatalogConC = new MaterialCatalog();
             this.labelConScaleConC = new Label();
             this.labelConMaterialConc = new Label();
@@ -359,9 +359,9 @@ namespace CS_Connecting_tubes_Net_m037
             this.tabPageConnectingTube.Controls.Add(this.checkBoxConScaleZ);
             this.tabPageConnectingTube.Controls.Add(this.checkBoxConScaleY);
             this.tabPageConnectingTube.Controls.Add(this.checkBoxConScaleX);
-            this.tabPageConnectingTube.Controls.Add(this.labelConScaleYConc);
-            this.tabPageConnectingTube.Controls.Add(this.labelConScaleXConc);
-            this.tabPageConnectingTube.Controls.Add(this.labelConPosConC);
+            this.tabPageConnectingTube.Controls.Add(this.labelConScaleZ);
+            this.tabPageConnectingTube.Controls.Add(this.labelConScaleY);
+            this.tabPageConnectingTube.Controls.Add(this.labelConScaleX);
             this.tabPageConnectingTube.Controls.Add(this.materialCatalogConC);
             this.tabPageConnectingTube.Controls.Add(this.labelConScaleConC);
             this.tabPageConnectingTube.Controls.Add(this.labelConMaterialConc);
@@ -599,41 +599,41 @@ namespace CS_Connecting_tubes_Net_m037
             this.checkBoxConScaleX.TabIndex = 51;
             this.checkBoxConScaleX.UseVisualStyleBackColor = true;
             // 
-            // labelConScaleYConc
+            // labelConScaleZ
             // 
-            this.structuresExtender.SetAttributeName(this.labelConScaleYConc, null);
-            this.structuresExtender.SetAttributeTypeName(this.labelConScaleYConc, null);
-            this.labelConScaleYConc.AutoSize = true;
-            this.structuresExtender.SetBindPropertyName(this.labelConScaleYConc, null);
-            this.labelConScaleYConc.Location = new System.Drawing.Point(826, 16);
-            this.labelConScaleYConc.Name = "labelConScaleYConc";
-            this.labelConScaleYConc.Size = new System.Drawing.Size(73, 13);
-            this.labelConScaleYConc.TabIndex = 50;
-            this.labelConScaleYConc.Text = "ConScZ [mm]";
+            this.structuresExtender.SetAttributeName(this.labelConScaleZ, null);
+            this.structuresExtender.SetAttributeTypeName(this.labelConScaleZ, null);
+            this.labelConScaleZ.AutoSize = true;
+            this.structuresExtender.SetBindPropertyName(this.labelConScaleZ, null);
+            this.labelConScaleZ.Location = new System.Drawing.Point(826, 16);
+            this.labelConScaleZ.Name = "labelConScaleZ";
+            this.labelConScaleZ.Size = new System.Drawing.Size(73, 13);
+            this.labelConScaleZ.TabIndex = 50;
+            this.labelConScaleZ.Text = "ConScZ [mm]";
             // 
-            // labelConScaleXConc
+            // labelConScaleY
             // 
-            this.structuresExtender.SetAttributeName(this.labelConScaleXConc, null);
-            this.structuresExtender.SetAttributeTypeName(this.labelConScaleXConc, null);
-            this.labelConScaleXConc.AutoSize = true;
-            this.structuresExtender.SetBindPropertyName(this.labelConScaleXConc, null);
-            this.labelConScaleXConc.Location = new System.Drawing.Point(736, 16);
-            this.labelConScaleXConc.Name = "labelConScaleXConc";
-            this.labelConScaleXConc.Size = new System.Drawing.Size(54, 13);
-            this.labelConScaleXConc.TabIndex = 49;
-            this.labelConScaleXConc.Text = "ConScY [-]";
+            this.structuresExtender.SetAttributeName(this.labelConScaleY, null);
+            this.structuresExtender.SetAttributeTypeName(this.labelConScaleY, null);
+            this.labelConScaleY.AutoSize = true;
+            this.structuresExtender.SetBindPropertyName(this.labelConScaleY, null);
+            this.labelConScaleY.Location = new System.Drawing.Point(736, 16);
+            this.labelConScaleY.Name = "labelConScaleY";
+            this.labelConScaleY.Size = new System.Drawing.Size(54, 13);
+            this.labelConScaleY.TabIndex = 49;
+            this.labelConScaleY.Text = "ConScY [-]";
             // 
-            // labelConPosConC
+            // labelConScaleX
             // 
-            this.structuresExtender.SetAttributeName(this.labelConPosConC, null);
-            this.structuresExtender.SetAttributeTypeName(this.labelConPosConC, null);
-            this.labelConPosConC.AutoSize = true;
-            this.structuresExtender.SetBindPropertyName(this.labelConPosConC, null);
-            this.labelConPosConC.Location = new System.Drawing.Point(641, 16);
-            this.labelConPosConC.Name = "labelConPosConC";
-            this.labelConPosConC.Size = new System.Drawing.Size(57, 13);
-            this.labelConPosConC.TabIndex = 48;
-            this.labelConPosConC.Text = "ConScX [-]";
+            this.structuresExtender.SetAttributeName(this.labelConScaleX, null);
+            this.structuresExtender.SetAttributeTypeName(this.labelConScaleX, null);
+            this.labelConScaleX.AutoSize = true;
+            this.structuresExtender.SetBindPropertyName(this.labelConScaleX, null);
+            this.labelConScaleX.Location = new System.Drawing.Point(641, 16);
+            this.labelConScaleX.Name = "labelConScaleX";
+            this.labelConScaleX.Size = new System.Drawing.Size(57, 13);
+            this.labelConScaleX.TabIndex = 48;
+            this.labelConScaleX.Text = "ConScX [-]";
             // 
             // materialCatalogConC
             // 
