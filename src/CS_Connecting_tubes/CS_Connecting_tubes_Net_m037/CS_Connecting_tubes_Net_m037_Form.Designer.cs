@@ -992,7 +992,7 @@ namespace CS_Connecting_tubes_Net_m037
 
         private void CSConnectingtubesNetm037Form_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == '\x09')
+            if (e.KeyChar == '\t')
             {
                 this.SelectNextControl(this.ActiveControl, true, true, true, true);
             }
