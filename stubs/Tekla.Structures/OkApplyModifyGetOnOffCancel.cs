@@ -9,12 +9,12 @@ namespace Tekla.Structures.Dialog.UIControls
     {
         public OkApplyModifyGetOnOffCancel()
         {
-            NewButton(this, "OK", delegate { this.Raise(this.OkClicked); });
-            NewButton(this, "Apply", delegate { this.Raise(this.ApplyClicked); });
-            NewButton(this, "Modify", delegate { this.Raise(this.ModifyClicked); });
-            NewButton(this, "Get", delegate { this.Raise(this.GetClicked); });
-            NewButton(this, "On/Off", delegate { this.Raise(this.OnOffClicked); });
-            NewButton(this, "Cancel", delegate { this.Raise(this.CancelClicked); });
+            AddButton(this, "OK", delegate { this.Raise(this.OkClicked); });
+            AddButton(this, "Apply", delegate { this.Raise(this.ApplyClicked); });
+            AddButton(this, "Modify", delegate { this.Raise(this.ModifyClicked); });
+            AddButton(this, "Get", delegate { this.Raise(this.GetClicked); });
+            AddButton(this, "On/Off", delegate { this.Raise(this.OnOffClicked); });
+            AddButton(this, "Cancel", delegate { this.Raise(this.CancelClicked); });
         }
 
         public event EventHandler OkClicked;
@@ -29,14 +29,13 @@ namespace Tekla.Structures.Dialog.UIControls
 
         public event EventHandler CancelClicked;
 
-        internal static Button NewButton(Control parent, string text, EventHandler click)
+        internal static void AddButton(Control parent, string text, EventHandler click)
         {
             Button button = new Button();
             button.Text = text;
             button.AutoSize = true;
             button.Click += click;
             parent.Controls.Add(button);
-            return button;
         }
 
         private void Raise(EventHandler handler)

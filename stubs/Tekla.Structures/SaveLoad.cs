@@ -17,11 +17,11 @@ namespace Tekla.Structures.Dialog.UIControls
         {
             this.sets.DropDownStyle = ComboBoxStyle.DropDownList;
             this.Controls.Add(this.sets);
-            OkApplyModifyGetOnOffCancel.NewButton(this, "Load", delegate { this.LoadSet(); });
-            OkApplyModifyGetOnOffCancel.NewButton(this, "Save", delegate { this.SaveSet(this.sets.Text); });
+            OkApplyModifyGetOnOffCancel.AddButton(this, "Load", delegate { this.LoadSet(); });
+            OkApplyModifyGetOnOffCancel.AddButton(this, "Save", delegate { this.SaveSet(this.sets.Text); });
             this.Controls.Add(this.saveAsTextBox);
-            OkApplyModifyGetOnOffCancel.NewButton(this, "Save as", delegate { this.SaveSet(this.SaveAsText); });
-            OkApplyModifyGetOnOffCancel.NewButton(this, "Help", delegate { Process.Start("xdg-open", this.HelpUrl); });
+            OkApplyModifyGetOnOffCancel.AddButton(this, "Save as", delegate { this.SaveSet(this.SaveAsText); });
+            OkApplyModifyGetOnOffCancel.AddButton(this, "Help", delegate { Process.Start("xdg-open", this.HelpUrl); });
         }
 
         public enum HelpFileTypeEnum
